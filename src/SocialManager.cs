@@ -49,7 +49,7 @@ public class SocialManager : SingletonMonoBehaviour<SocialManager>
     public void ShowLeaderboard()
     {
         // show leaderboard UI
-        ((GooglePlayGames.PlayGamesPlatform) Social.Active).ShowLeaderboardUI(GetLeaderBoardId());
+        ((PlayGamesPlatform) Social.Active).ShowLeaderboardUI(GetLeaderBoardId());
     }
 
     //Called from the Achievement button
